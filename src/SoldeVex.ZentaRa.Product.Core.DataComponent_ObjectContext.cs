@@ -1,6 +1,5 @@
 using System;
 using System.Data.Common;
-using System.Data.Common.CommandTrees;
 using System.Data.Objects;
 using System.Data.Objects.DataClasses;
 using System.Xml.Serialization;

@@ -1,5 +1,4 @@
 using System;
-using System.Data.Metadata.Edm;
 using System.Data.Objects;
 using System.Data.EntityClient;
 using System.Xml.Serialization;

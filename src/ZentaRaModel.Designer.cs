@@ -1,6 +1,5 @@
 using System;
 using System.Data.EntityClient;
-using System.Data.Metadata.Edm;
 using System.Data.Objects;
 using System.Data.Objects.DataClasses;
 using System.Runtime.Serialization;

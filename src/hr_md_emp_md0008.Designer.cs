@@ -2,7 +2,6 @@ using System;
 using System.Data.EntityClient;
 using System.Data.Objects;
 using System.Data.Objects.DataClasses;
-using System.Data.Objects.SqlClient;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 namespace SoldeVex.ZentaRa.Product.Core.DataComponent
