@@ -26,7 +26,13 @@ namespace System.Data.Objects.DataClasses
         protected static byte[] GetValidValue(byte[] v) { return v; }
     }
     public interface IEntityWithRelationships { RelationshipManager RelationshipManager { get; } }
-    public abstract class EntityObject : StructuralObject, IEntityWithRelationships { RelationshipManager IEntityWithRelationships.RelationshipManager { get { return null; } } }
+    public abstract class EntityObject : StructuralObject, IEntityWithRelationships
+    {
+        // contract with the context side: the context that tracks this entity, and its state there
+        internal System.Data.Objects.ObjectContext Context { get; set; }
+        internal System.Data.EntityState State { get; set; }
+        RelationshipManager IEntityWithRelationships.RelationshipManager { get { return null; } }
+    }
     public class RelationshipManager
     {
         public EntityReference<T> GetRelatedReference<T>(string r, string t) where T : class { return null; }
@@ -37,31 +43,8 @@ namespace System.Data.Objects.DataClasses
     public class EntityReference<T> where T : class { public T Value { get; set; } }
     public class EntityCollection<T> : List<T> where T : class { }
 }
-namespace System.Data.Objects
+namespace System.Data
 {
-    public class ObjectContextOptions { public bool LazyLoadingEnabled { get; set; } }
-    public class ObjectContext : IDisposable
-    {
-        public ObjectContext(string c, string d) { }
-        public ObjectContext(System.Data.EntityClient.EntityConnection c, string d) { }
-        public ObjectContextOptions ContextOptions { get; } = new ObjectContextOptions();
-        public ObjectSet<T> CreateObjectSet<T>(string n) where T : class { return null; }
-        public void AddObject(string n, object e) { }
-        public int ExecuteFunction(string n, params ObjectParameter[] p) { return 0; }
-        public int SaveChanges() { return 0; }
-        public void Dispose() { }
-    }
-    public class ObjectSet<T> : IQueryable<T> where T : class
-    {
-        public Type ElementType => typeof(T);
-        public Expression Expression => null;
-        public IQueryProvider Provider => null;
-        public IEnumerator<T> GetEnumerator() { return null; }
-        IEnumerator IEnumerable.GetEnumerator() { return null; }
-    }
-    public sealed class ObjectParameter { public ObjectParameter(string n, object v) { } public ObjectParameter(string n, Type t) { } }
-}
-namespace System.Data.EntityClient
-{
-    public class EntityConnection { public EntityConnection(string c) { } }
+    /// <summary>Where a tracked entity stands against the database (Detached when no context tracks it).</summary>
+    internal enum EntityState { Detached, Added, Unchanged, Modified }
 }
