@@ -70,6 +70,7 @@ END
 $$;
 SQL
 psql_admin -v db="$DB" <<'SQL'
+SET client_min_messages = warning;
 DROP DATABASE IF EXISTS :"db" WITH (FORCE);
 CREATE DATABASE :"db" OWNER zentara;
 SQL
