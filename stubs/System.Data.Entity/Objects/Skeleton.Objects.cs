@@ -7,7 +7,7 @@ using System.Linq.Expressions;
 namespace System.Data.Objects
 {
     public class ObjectContextOptions { public bool LazyLoadingEnabled { get; set; } }
-    public class ObjectContext : IDisposable
+    public partial class ObjectContext : IDisposable
     {
         public ObjectContext(string c, string d) { }
         public ObjectContext(System.Data.EntityClient.EntityConnection c, string d) { }
