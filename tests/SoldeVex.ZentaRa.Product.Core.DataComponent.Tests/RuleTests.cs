@@ -1,0 +1,183 @@
+using System;
+using System.Collections.Generic;
+using System.Data.Objects.DataClasses;
+using System.Linq;
+using System.Reflection;
+using Xunit;
+
+namespace SoldeVex.ZentaRa.Product.Core.DataComponent.Tests
+{
+    /// <summary>The rules the jobs rest on, where a fault would slip past the job tests.</summary>
+    public class RuleTests
+    {
+        [Fact]
+        public void KeyCanChangeUntilTheRowIsSaved()
+        {
+            string landscape = Db.NewKey();
+            base_cust_ref_pay_area row = base_cust_ref_pay_area.Createbase_cust_ref_pay_area(landscape, "PA0");
+            row.pay_area = "PA1";
+            using (ZentaRaEntities db = Db.Open())
+            {
+                db.AddTobase_cust_ref_pay_area(row);
+                row.pay_area = "PA2";
+                db.SaveChanges();
+                Assert.Throws<InvalidOperationException>(() => row.pay_area = "PA3");
+            }
+            using (ZentaRaEntities db = Db.Open())
+            {
+                Assert.Equal("PA2", db.base_cust_ref_pay_area.Where(a => a.landscape == landscape).Single().pay_area);
+            }
+        }
+
+        /// <summary>
+        /// An added row is inserted once: saving again writes nothing, and a later edit in the same
+        /// context updates that row.
+        /// </summary>
+        [Fact]
+        public void SaveChangesWritesEachChangeOnce()
+        {
+            string landscape = Db.NewKey();
+            using (ZentaRaEntities db = Db.Open())
+            {
+                base_cust_ref_pay_area row = base_cust_ref_pay_area.Createbase_cust_ref_pay_area(landscape, "PA1");
+                db.AddTobase_cust_ref_pay_area(row);
+                Assert.Equal(1, db.SaveChanges());
+                Assert.Equal(0, db.SaveChanges());
+                row.description = "edited";
+                Assert.Equal(1, db.SaveChanges());
+            }
+            using (ZentaRaEntities db = Db.Open())
+            {
+                Assert.Equal("edited", db.base_cust_ref_pay_area.Where(a => a.landscape == landscape).Single().description);
+            }
+        }
+
+        /// <summary>A row the context already tracks comes back as the same object, unsaved edits included.</summary>
+        [Fact]
+        public void QueryReturnsTheObjectTheContextAlreadyTracks()
+        {
+            string landscape = Db.NewKey();
+            using (ZentaRaEntities db = Db.Open())
+            {
+                base_cust_ref_pay_area added = base_cust_ref_pay_area.Createbase_cust_ref_pay_area(landscape, "PA1");
+                db.AddTobase_cust_ref_pay_area(added);
+                db.SaveChanges();
+                added.description = "unsaved";
+                Assert.Same(added, db.base_cust_ref_pay_area.Where(a => a.landscape == landscape).Single());
+                Assert.Equal("unsaved", added.description);
+            }
+        }
+
+        [Fact]
+        public void WhereTranslatesNullTestsAndCombinedConditions()
+        {
+            string landscape = Db.NewKey();
+            Db.AddPayArea(landscape, "PA1", null);
+            Db.AddPayArea(landscape, "PA2", "it's two");
+            Db.AddPayArea(landscape, "PA3", "three");
+            base_cust_ref_pay_area probe = base_cust_ref_pay_area.Createbase_cust_ref_pay_area(landscape, "PA3");
+            using (ZentaRaEntities db = Db.Open())
+            {
+                IQueryable<base_cust_ref_pay_area> mine = db.base_cust_ref_pay_area.Where(a => a.landscape == landscape);
+                Assert.Equal(new[] { "PA1" }, PayAreas(mine.Where(a => a.description == null)));
+                Assert.Equal(new[] { "PA2", "PA3" }, PayAreas(mine.Where(a => a.description != null)));
+                Assert.Equal(new[] { "PA2", "PA3" }, PayAreas(mine.Where(a => a.description == "it's two" || a.pay_area == probe.pay_area)));
+                Assert.Equal(new[] { "PA2" }, PayAreas(mine.Where(a => a.description != null && !(a.pay_area == probe.pay_area))));
+            }
+        }
+
+        /// <summary>
+        /// For each kind of scalar property in the model (string, int, long, short, byte, decimal,
+        /// double, bool, DateTime, byte[], and their nullable forms), one entity that has it is
+        /// saved with every property set and read back by a second context with the same values.
+        /// </summary>
+        [Fact]
+        public void ValuesOfEveryPropertyTypeComeBackAsWritten()
+        {
+            List<(string Name, Type EntityType)> sets = Db.EntitySets()
+                .Where(s => ScalarProperties(s.EntityType).Where(IsKey).All(p => p.PropertyType == typeof(string) || p.PropertyType == typeof(int) || p.PropertyType == typeof(long)))
+                .ToList();
+            IEnumerable<Type> propertyTypes = sets.SelectMany(s => ScalarProperties(s.EntityType)).Select(p => p.PropertyType).Distinct();
+            List<string> failures = new List<string>();
+            Random random = new Random();
+            foreach ((string name, Type entityType) in propertyTypes.Select(t => sets.First(s => ScalarProperties(s.EntityType).Any(p => p.PropertyType == t))).Distinct())
+            {
+                PropertyInfo[] properties = ScalarProperties(entityType).ToArray();
+                EntityObject written = (EntityObject)Activator.CreateInstance(entityType);
+                foreach (PropertyInfo property in properties)
+                {
+                    property.SetValue(written, !IsKey(property) ? SampleValue(property.PropertyType)
+                        : property.PropertyType == typeof(string) ? Db.NewKey()
+                        : Convert.ChangeType(random.NextInt64(1, int.MaxValue), property.PropertyType));
+                }
+                try
+                {
+                    using (ZentaRaEntities db = Db.Open())
+                    {
+                        typeof(ZentaRaEntities).GetMethod("AddTo" + name).Invoke(db, new object[] { written });
+                        db.SaveChanges();
+                    }
+                    using (ZentaRaEntities db = Db.Open())
+                    {
+                        object read = Db.Set(db, name, entityType).Cast<object>()
+                            .Single(e => properties.Where(IsKey).All(p => Equals(p.GetValue(e), p.GetValue(written))));
+                        foreach (PropertyInfo property in properties.Where(p => !SameValue(p.GetValue(read), p.GetValue(written))))
+                        {
+                            failures.Add(entityType.Name + "." + property.Name + ": wrote " + Show(property.GetValue(written)) + ", read " + Show(property.GetValue(read)));
+                        }
+                    }
+                }
+                catch (Exception e)
+                {
+                    failures.Add(entityType.Name + ": " + (e.InnerException ?? e).Message);
+                }
+            }
+            Assert.True(failures.Count == 0, string.Join("\n", failures));
+        }
+
+        private static string[] PayAreas(IQueryable<base_cust_ref_pay_area> query)
+        {
+            return query.ToList().Select(a => a.pay_area).OrderBy(p => p).ToArray();
+        }
+
+        private static IEnumerable<PropertyInfo> ScalarProperties(Type entityType)
+        {
+            return entityType.GetProperties().Where(p => p.IsDefined(typeof(EdmScalarPropertyAttribute), false));
+        }
+
+        private static bool IsKey(PropertyInfo property)
+        {
+            return property.GetCustomAttribute<EdmScalarPropertyAttribute>().EntityKeyProperty;
+        }
+
+        /// <summary>A value that a lossy mapping would change: past the narrower range, with a fraction, quoted or non-ASCII.</summary>
+        private static object SampleValue(Type type)
+        {
+            Type valueType = Nullable.GetUnderlyingType(type) ?? type;
+            Dictionary<Type, object> samples = new Dictionary<Type, object>
+            {
+                [typeof(string)] = "O'Brien – ü",
+                [typeof(int)] = -2000000000,
+                [typeof(long)] = 9000000000L,
+                [typeof(short)] = (short)-30000,
+                [typeof(byte)] = (byte)200,
+                [typeof(decimal)] = 12345.6789m,
+                [typeof(double)] = 0.1,
+                [typeof(bool)] = true,
+                [typeof(DateTime)] = new DateTime(2024, 2, 29, 13, 45, 30, 123),
+                [typeof(byte[])] = new byte[] { 0, 1, 254, 255 },
+            };
+            return samples[valueType];
+        }
+
+        private static bool SameValue(object read, object written)
+        {
+            return read is byte[] bytes && written is byte[] writtenBytes ? bytes.SequenceEqual(writtenBytes) : Equals(read, written);
+        }
+
+        private static string Show(object value)
+        {
+            return value == null ? "null" : value is byte[] bytes ? BitConverter.ToString(bytes) : value + " (" + value.GetType().Name + ")";
+        }
+    }
+}
