@@ -38,18 +38,18 @@ namespace SoldeVex.ZentaRa.Product.Core.DataComponent.Tests
             }
         }
 
-        /// <summary>Every entity set the context offers (each AddTo method names one) can be read.</summary>
+        /// <summary>Every entity set the context offers can be read.</summary>
         [Fact]
         public void Job6_EveryEntitySetCanBeRead()
         {
             List<string> failures = new List<string>();
             using (ZentaRaEntities db = Db.Open())
             {
-                foreach ((string name, Type entityType) in Db.EntitySets())
+                foreach ((string name, Type _) in Db.EntitySets())
                 {
                     try
                     {
-                        Db.Set(db, name, entityType).Cast<object>().ToList();
+                        Db.Set(db, name).Cast<object>().ToList();
                     }
                     catch (Exception e)
                     {

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data.Objects;
 using System.Linq;
-using System.Reflection;
 
 namespace SoldeVex.ZentaRa.Product.Core.DataComponent.Tests
 {
@@ -39,29 +38,20 @@ namespace SoldeVex.ZentaRa.Product.Core.DataComponent.Tests
             }
         }
 
-        /// <summary>The context's entity sets, one per AddTo method: set name and entity type.</summary>
+        /// <summary>The context's entity sets, one per ObjectSet property: set name and entity type.</summary>
         internal static List<(string Name, Type EntityType)> EntitySets()
         {
-            return typeof(ZentaRaEntities).GetMethods()
-                .Where(m => m.Name.StartsWith("AddTo"))
-                .Select(m => (m.Name.Substring("AddTo".Length), m.GetParameters()[0].ParameterType))
+            return typeof(ZentaRaEntities).GetProperties()
+                .Where(p => p.PropertyType.IsGenericType && p.PropertyType.GetGenericTypeDefinition() == typeof(ObjectSet<>))
+                .Select(p => (p.Name, p.PropertyType.GetGenericArguments()[0]))
                 .OrderBy(s => s.Item1, StringComparer.Ordinal)
                 .ToList();
         }
 
-        /// <summary>
-        /// A set as a caller reads it: through the context's property of that name, or through
-        /// CreateObjectSet where the context has no such property.
-        /// </summary>
-        internal static IEnumerable Set(ZentaRaEntities db, string name, Type entityType)
+        /// <summary>A set as a caller reads it: through the context's property of that name.</summary>
+        internal static IEnumerable Set(ZentaRaEntities db, string name)
         {
-            PropertyInfo property = typeof(ZentaRaEntities).GetProperty(name);
-            if (property != null)
-            {
-                return (IEnumerable)property.GetValue(db);
-            }
-            MethodInfo create = typeof(ObjectContext).GetMethod("CreateObjectSet", new[] { typeof(string) });
-            return (IEnumerable)create.MakeGenericMethod(entityType).Invoke(db, new object[] { name });
+            return (IEnumerable)typeof(ZentaRaEntities).GetProperty(name).GetValue(db);
         }
     }
 }

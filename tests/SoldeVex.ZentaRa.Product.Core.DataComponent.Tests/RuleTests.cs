@@ -119,7 +119,7 @@ namespace SoldeVex.ZentaRa.Product.Core.DataComponent.Tests
                     }
                     using (ZentaRaEntities db = Db.Open())
                     {
-                        object read = Db.Set(db, name, entityType).Cast<object>()
+                        object read = Db.Set(db, name).Cast<object>()
                             .Single(e => properties.Where(IsKey).All(p => Equals(p.GetValue(e), p.GetValue(written))));
                         foreach (PropertyInfo property in properties.Where(p => !SameValue(p.GetValue(read), p.GetValue(written))))
                         {
