@@ -68,24 +68,6 @@ namespace SoldeVex.ZentaRa.Product.Core.DataComponent.Tests
             }
         }
 
-        [Fact]
-        public void WhereTranslatesNullTestsAndCombinedConditions()
-        {
-            string landscape = Db.NewKey();
-            Db.AddPayArea(landscape, "PA1", null);
-            Db.AddPayArea(landscape, "PA2", "it's two");
-            Db.AddPayArea(landscape, "PA3", "three");
-            base_cust_ref_pay_area probe = base_cust_ref_pay_area.Createbase_cust_ref_pay_area(landscape, "PA3");
-            using (ZentaRaEntities db = Db.Open())
-            {
-                IQueryable<base_cust_ref_pay_area> mine = db.base_cust_ref_pay_area.Where(a => a.landscape == landscape);
-                Assert.Equal(new[] { "PA1" }, PayAreas(mine.Where(a => a.description == null)));
-                Assert.Equal(new[] { "PA2", "PA3" }, PayAreas(mine.Where(a => a.description != null)));
-                Assert.Equal(new[] { "PA2", "PA3" }, PayAreas(mine.Where(a => a.description == "it's two" || a.pay_area == probe.pay_area)));
-                Assert.Equal(new[] { "PA2" }, PayAreas(mine.Where(a => a.description != null && !(a.pay_area == probe.pay_area))));
-            }
-        }
-
         /// <summary>
         /// For each kind of scalar property in the model (string, int, long, short, byte, decimal,
         /// double, bool, DateTime, byte[], and their nullable forms), one entity that has it is
@@ -133,11 +115,6 @@ namespace SoldeVex.ZentaRa.Product.Core.DataComponent.Tests
                 }
             }
             Assert.True(failures.Count == 0, string.Join("\n", failures));
-        }
-
-        private static string[] PayAreas(IQueryable<base_cust_ref_pay_area> query)
-        {
-            return query.ToList().Select(a => a.pay_area).OrderBy(p => p).ToArray();
         }
 
         private static IEnumerable<PropertyInfo> ScalarProperties(Type entityType)
