@@ -76,13 +76,19 @@ namespace System.Data.Objects
         }
 
         /// <summary>
-        /// Inserts the Added entities and updates the Modified ones by their keys, in one
-        /// transaction; then all of them are Unchanged. Returns the number of entities written.
+        /// Inserts the Added entities and updates the Modified ones by their keys, then inserts and
+        /// deletes the many-to-many link rows, in one transaction; then all of them are Unchanged.
+        /// Relations set in memory are readied first (see RelateBeforeSave). Returns the number of
+        /// entities written.
         /// </summary>
         public int SaveChanges()
         {
+            RelateBeforeSave();
             List<EntityObject> changed = added.Concat(tracked.Values.Where(e => e.State == EntityState.Modified)).ToList();
-            if (changed.Count == 0)
+            List<(string, EntityObject, EntityObject)> linkInserts = new List<(string, EntityObject, EntityObject)>();
+            List<(string, EntityObject, EntityObject)> linkDeletes = new List<(string, EntityObject, EntityObject)>();
+            FindLinkChanges(linkInserts, linkDeletes);
+            if (changed.Count == 0 && linkInserts.Count == 0 && linkDeletes.Count == 0)
             {
                 return 0;
             }
@@ -98,8 +104,11 @@ namespace System.Data.Objects
                         command.ExecuteNonQuery();
                     }
                 }
+                WriteLinks(linkInserts, linkDeletes, open, transaction);
                 transaction.Commit();
             }
+            links.ExceptWith(linkDeletes);
+            links.UnionWith(linkInserts);
             foreach (EntityObject entity in changed)
             {
                 entity.State = EntityState.Unchanged;
