@@ -60,6 +60,7 @@ namespace System.Data.Objects.DataClasses
 
         public bool Remove(T entity)
         {
+            EnsureLoaded();
             int index = IndexOf(entity);
             if (index < 0)
             {

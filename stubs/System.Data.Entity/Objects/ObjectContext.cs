@@ -142,14 +142,15 @@ namespace System.Data.Objects
         }
 
         /// <summary>
-        /// Reads all rows of the entity's table. A row whose key this context already tracks comes
+        /// Reads the rows of the entity's table: all of them, or those whose <paramref name="where"/>
+        /// columns equal <paramref name="equal"/>. A row whose key this context already tracks comes
         /// back as the tracked object, unchanged; any other row becomes a new Unchanged entity.
         /// </summary>
-        internal List<EntityObject> ReadRows(EntityMap map)
+        internal List<EntityObject> ReadRows(EntityMap map, PropertyInfo[] where = null, object[] equal = null)
         {
             List<EntityObject> rows = new List<EntityObject>();
             string sql = "SELECT " + string.Join(",", map.Columns.Select(c => Quote(c.Name))) + " FROM " + Quote(map.Table);
-            using (NpgsqlCommand command = new NpgsqlCommand(sql, Open()))
+            using (NpgsqlCommand command = Select(sql, where, equal))
             using (NpgsqlDataReader reader = command.ExecuteReader())
             {
                 while (reader.Read())
@@ -183,6 +184,24 @@ namespace System.Data.Objects
                 }
             }
             return rows;
+        }
+
+        /// <summary>
+        /// The command of <paramref name="sql"/> on this context's connection, followed by
+        /// " WHERE column=$n AND ..." over <paramref name="where"/> (if given) with its values as parameters.
+        /// </summary>
+        private NpgsqlCommand Select(string sql, PropertyInfo[] where, object[] values)
+        {
+            NpgsqlCommand command = new NpgsqlCommand(sql, Open());
+            if (where != null)
+            {
+                command.CommandText += " WHERE " + string.Join(" AND ", where.Select((c, i) => Quote(c.Name) + "=$" + (i + 1)));
+                for (int i = 0; i < where.Length; i++)
+                {
+                    command.Parameters.Add(Parameter(where[i].PropertyType, values[i]));
+                }
+            }
+            return command;
         }
 
         private NpgsqlConnection Open()
