@@ -3,7 +3,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data.Objects.DataClasses;
-using System.Globalization;
 using System.Linq;
 using Npgsql;
 
@@ -39,7 +38,7 @@ namespace System.Data.Objects
                 {
                     while (reader.Read())
                     {
-                        keys.Add(target.Keys.Select((k, i) => Convert.ChangeType(reader.GetValue(i), Nullable.GetUnderlyingType(k.PropertyType) ?? k.PropertyType, CultureInfo.InvariantCulture)).ToArray());
+                        keys.Add(target.Keys.Select((k, i) => ValueOf(reader, i, k.PropertyType)).ToArray());
                     }
                 }
                 foreach (object[] key in keys)

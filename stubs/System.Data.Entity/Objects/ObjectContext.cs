@@ -167,10 +167,7 @@ namespace System.Data.Objects
                     object[] values = new object[map.Columns.Length];
                     for (int i = 0; i < values.Length; i++)
                     {
-                        Type type = map.Columns[i].PropertyType;
-                        values[i] = reader.IsDBNull(i)
-                            ? null
-                            : Convert.ChangeType(reader.GetValue(i), Nullable.GetUnderlyingType(type) ?? type, CultureInfo.InvariantCulture);
+                        values[i] = ValueOf(reader, i, map.Columns[i].PropertyType);
                     }
                     object[] key = map.Keys.Length > 0 ? KeyOf(map, p => values[Array.IndexOf(map.Columns, p)]) : null;
                     if (key != null && tracked.TryGetValue(key, out EntityObject known))
@@ -211,6 +208,14 @@ namespace System.Data.Objects
                 }
             }
             return command;
+        }
+
+        /// <summary>The reader's value in column <paramref name="i"/> as the property type (a database null as null).</summary>
+        private static object ValueOf(NpgsqlDataReader reader, int i, Type type)
+        {
+            return reader.IsDBNull(i)
+                ? null
+                : Convert.ChangeType(reader.GetValue(i), Nullable.GetUnderlyingType(type) ?? type, CultureInfo.InvariantCulture);
         }
 
         private NpgsqlConnection Open()
