@@ -73,7 +73,7 @@ namespace System.Data.Objects.DataClasses
 
         public void Clear()
         {
-            foreach (T entity in Items.ToArray())
+            foreach (T entity in this.ToArray())
             {
                 Remove(entity);
             }
