@@ -73,13 +73,14 @@ namespace System.Data.Objects
             {
                 foreach (RelatedEnd end in EndsOf(owner))
                 {
-                    if (!(end is IEnumerable) || !Association.For(end).IsManyToMany)
+                    Association association = Association.For(end);
+                    if (!association.IsManyToMany)
                     {
                         continue;
                     }
                     foreach (EntityObject target in end.Entities.Where(e => e.Context == this))
                     {
-                        current.Add(LinkOf(Association.For(end), owner, target));
+                        current.Add(LinkOf(association, owner, target));
                     }
                 }
             }
@@ -109,11 +110,10 @@ namespace System.Data.Objects
         {
             (PropertyInfo Column, EntityObject Entity)[] columns = EntityMap.For(link.Item2.GetType()).Keys.Select(k => (k, link.Item2))
                 .Concat(EntityMap.For(link.Item3.GetType()).Keys.Select(k => (k, link.Item3))).ToArray();
+            PropertyInfo[] names = columns.Select(c => c.Column).ToArray();
             string sql = insert
-                ? "INSERT INTO " + Quote(link.Item1) + " (" + string.Join(",", columns.Select(c => Quote(c.Column.Name)))
-                    + ") VALUES (" + string.Join(",", columns.Select((c, i) => "$" + (i + 1))) + ")"
-                : "DELETE FROM " + Quote(link.Item1) + " WHERE "
-                    + string.Join(" AND ", columns.Select((c, i) => Quote(c.Column.Name) + "=$" + (i + 1)));
+                ? InsertSql(link.Item1, names)
+                : "DELETE FROM " + Quote(link.Item1) + " WHERE " + Equalities(names, 1, " AND ");
             using (NpgsqlCommand command = new NpgsqlCommand(sql, open, transaction))
             {
                 foreach ((PropertyInfo Column, EntityObject Entity) column in columns)

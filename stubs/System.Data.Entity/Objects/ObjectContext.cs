@@ -201,7 +201,7 @@ namespace System.Data.Objects
             NpgsqlCommand command = new NpgsqlCommand(sql, Open());
             if (where != null)
             {
-                command.CommandText += " WHERE " + string.Join(" AND ", where.Select((c, i) => Quote(c.Name) + "=$" + (i + 1)));
+                command.CommandText += " WHERE " + Equalities(where, 1, " AND ");
                 for (int i = 0; i < where.Length; i++)
                 {
                     command.Parameters.Add(Parameter(where[i].PropertyType, values[i]));
@@ -240,16 +240,13 @@ namespace System.Data.Objects
                 columns = map.Columns;
                 sql = columns.Length == 0
                     ? "INSERT INTO " + Quote(map.Table) + " DEFAULT VALUES"
-                    : "INSERT INTO " + Quote(map.Table) + " (" + string.Join(",", columns.Select(c => Quote(c.Name)))
-                        + ") VALUES (" + string.Join(",", columns.Select((c, i) => "$" + (i + 1))) + ")";
+                    : InsertSql(map.Table, columns);
             }
             else
             {
                 PropertyInfo[] set = map.Columns.Where(c => !map.IsKey(c.Name)).ToArray();
                 columns = set.Concat(map.Keys).ToArray();
-                sql = "UPDATE " + Quote(map.Table)
-                    + " SET " + string.Join(",", set.Select((c, i) => Quote(c.Name) + "=$" + (i + 1)))
-                    + " WHERE " + string.Join(" AND ", map.Keys.Select((c, i) => Quote(c.Name) + "=$" + (set.Length + i + 1)));
+                sql = "UPDATE " + Quote(map.Table) + " SET " + Equalities(set, 1, ",") + " WHERE " + Equalities(map.Keys, set.Length + 1, " AND ");
             }
             NpgsqlCommand command = new NpgsqlCommand(sql);
             foreach (PropertyInfo column in columns)
@@ -275,6 +272,19 @@ namespace System.Data.Objects
                 _ => value,
             };
             return parameter;
+        }
+
+        /// <summary>INSERT INTO the table (the columns under their own names) VALUES ($1, ...).</summary>
+        private static string InsertSql(string table, PropertyInfo[] columns)
+        {
+            return "INSERT INTO " + Quote(table) + " (" + string.Join(",", columns.Select(c => Quote(c.Name)))
+                + ") VALUES (" + string.Join(",", columns.Select((c, i) => "$" + (i + 1))) + ")";
+        }
+
+        /// <summary>"column"=$n for each column, numbered from <paramref name="first"/>, joined by <paramref name="separator"/>.</summary>
+        private static string Equalities(PropertyInfo[] columns, int first, string separator)
+        {
+            return string.Join(separator, columns.Select((c, i) => Quote(c.Name) + "=$" + (first + i)));
         }
 
         private static string Quote(string name)
