@@ -62,16 +62,10 @@ namespace System.Data.Objects.DataClasses
             return Associations.GetOrAdd((end.RelationshipName, end.Owner.GetType(), end.TargetType), key =>
             {
                 bool targetIsMany = end is IEnumerable;
-                PropertyInfo back = key.Item3.GetProperties().FirstOrDefault(p =>
-                {
-                    EdmRelationshipNavigationPropertyAttribute navigation = p.GetCustomAttribute<EdmRelationshipNavigationPropertyAttribute>();
-                    return navigation != null && navigation.NamespaceName + "." + navigation.RelationshipName == key.Item1
-                        && navigation.TargetRoleName != end.TargetRoleName;
-                });
+                RelatedEnd.Inverse back = end.InverseFor(key.Item3);
                 // Without a navigation property back, the owner's side is taken as the other
                 // multiplicity of the end it holds.
-                bool ownerIsMany = back == null ? !targetIsMany
-                    : back.PropertyType.IsGenericType && back.PropertyType.GetGenericTypeDefinition() == typeof(EntityCollection<>);
+                bool ownerIsMany = back == null ? !targetIsMany : back.IsCollection;
                 return new Association(key.Item1, key.Item2, key.Item3, ownerIsMany, targetIsMany);
             });
         }

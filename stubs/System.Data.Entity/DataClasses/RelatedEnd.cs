@@ -92,12 +92,21 @@ namespace System.Data.Objects.DataClasses
         /// <summary>The end on <paramref name="entity"/> that points back at this end's owners, or null if its type has none.</summary>
         internal RelatedEnd InverseOn(EntityObject entity)
         {
-            Inverse inverse = Inverses.GetOrAdd((entity.GetType(), RelationshipName, TargetRoleName), key => FindInverse(key.Item1, key.Item2, key.Item3));
+            Inverse inverse = InverseFor(entity.GetType());
             if (inverse == null)
             {
                 return null;
             }
             return ((IEntityWithRelationships)entity).RelationshipManager.GetEnd(RelationshipName, inverse.Role, inverse.TargetType, inverse.IsCollection);
+        }
+
+        /// <summary>
+        /// The end of this relationship that an entity of <paramref name="type"/> holds back to this
+        /// end's owners: its role and kind, or null when the type has no navigation property back.
+        /// </summary>
+        internal Inverse InverseFor(Type type)
+        {
+            return Inverses.GetOrAdd((type, RelationshipName, TargetRoleName), key => FindInverse(key.Item1, key.Item2, key.Item3));
         }
 
         // The navigation property of the type for the same relationship and the other role.
@@ -121,7 +130,7 @@ namespace System.Data.Objects.DataClasses
             return null;
         }
 
-        private sealed class Inverse
+        internal sealed class Inverse
         {
             internal string Role;
             internal Type TargetType;
