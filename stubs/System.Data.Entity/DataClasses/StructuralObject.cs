@@ -37,18 +37,8 @@ namespace System.Data.Objects.DataClasses
             return value;
         }
 
-        /// <summary>Throws ConstraintException for a null where the column takes none.</summary>
-        protected static string SetValidValue(string value, bool isNullable)
-        {
-            if (value == null && !isNullable)
-            {
-                throw new ConstraintException("This property cannot be set to a null value.");
-            }
-            return value;
-        }
-
-        /// <summary>Throws ConstraintException for a null where the column takes none.</summary>
-        protected static byte[] SetValidValue(byte[] value, bool isNullable)
+        /// <summary>Throws ConstraintException for a null where the column takes none (strings and byte arrays).</summary>
+        protected static T SetValidValue<T>(T value, bool isNullable) where T : class
         {
             if (value == null && !isNullable)
             {
