@@ -2,7 +2,9 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data.Objects;
+using System.Data.Objects.DataClasses;
 using System.Linq;
+using System.Reflection;
 
 namespace SoldeVex.ZentaRa.Product.Core.DataComponent.Tests
 {
@@ -52,6 +54,40 @@ namespace SoldeVex.ZentaRa.Product.Core.DataComponent.Tests
         internal static IEnumerable Set(ZentaRaEntities db, string name)
         {
             return (IEnumerable)typeof(ZentaRaEntities).GetProperty(name).GetValue(db);
+        }
+
+        internal static IEnumerable<PropertyInfo> ScalarProperties(Type entityType)
+        {
+            return entityType.GetProperties().Where(p => p.IsDefined(typeof(EdmScalarPropertyAttribute), false));
+        }
+
+        internal static bool IsKey(PropertyInfo property)
+        {
+            return property.GetCustomAttribute<EdmScalarPropertyAttribute>().EntityKeyProperty;
+        }
+
+        /// <summary>
+        /// A value of the property type that differs from the type's default and that a lossy mapping
+        /// would change: past the narrower range, with a fraction, quoted or non-ASCII. Each call
+        /// makes its string and byte array anew, so equal values are not the same object.
+        /// </summary>
+        internal static object SampleValue(Type type)
+        {
+            Type valueType = Nullable.GetUnderlyingType(type) ?? type;
+            Dictionary<Type, object> samples = new Dictionary<Type, object>
+            {
+                [typeof(string)] = new string("O'Brien – ü".ToCharArray()),
+                [typeof(int)] = -2000000000,
+                [typeof(long)] = 9000000000L,
+                [typeof(short)] = (short)-30000,
+                [typeof(byte)] = (byte)200,
+                [typeof(decimal)] = 12345.6789m,
+                [typeof(double)] = 0.1,
+                [typeof(bool)] = true,
+                [typeof(DateTime)] = new DateTime(2024, 2, 29, 13, 45, 30, 123),
+                [typeof(byte[])] = new byte[] { 0, 1, 254, 255 },
+            };
+            return samples[valueType];
         }
     }
 }

@@ -37,7 +37,7 @@ namespace SoldeVex.ZentaRa.Product.Core.DataComponent.Tests
                 .Where(t => t.IsDefined(typeof(EdmEntityTypeAttribute), false));
             foreach (Type type in entityTypes)
             {
-                foreach (PropertyInfo property in type.GetProperties().Where(p => p.CanWrite && p.IsDefined(typeof(EdmScalarPropertyAttribute), false)))
+                foreach (PropertyInfo property in Db.ScalarProperties(type).Where(p => p.CanWrite))
                 {
                     EntityObject entity = (EntityObject)Activator.CreateInstance(type);
                     List<string> changing = new List<string>();
@@ -47,16 +47,16 @@ namespace SoldeVex.ZentaRa.Product.Core.DataComponent.Tests
                     string name = type.Name + "." + property.Name;
                     try
                     {
-                        property.SetValue(entity, NewValue(property.PropertyType));
+                        property.SetValue(entity, Db.SampleValue(property.PropertyType));
                         if (!changing.SequenceEqual(new[] { property.Name }) || !changed.SequenceEqual(new[] { property.Name }))
                         {
                             failures.Add(name + ": changing [" + string.Join(", ", changing) + "], changed [" + string.Join(", ", changed) + "]");
                         }
-                        if (property.GetCustomAttribute<EdmScalarPropertyAttribute>().EntityKeyProperty)
+                        if (Db.IsKey(property))
                         {
                             changing.Clear();
                             changed.Clear();
-                            property.SetValue(entity, NewValue(property.PropertyType));
+                            property.SetValue(entity, Db.SampleValue(property.PropertyType));
                             if (changing.Count + changed.Count > 0)
                             {
                                 failures.Add(name + ": key given its current value reported [" + string.Join(", ", changing.Concat(changed)) + "]");
@@ -155,29 +155,6 @@ namespace SoldeVex.ZentaRa.Product.Core.DataComponent.Tests
                 stream.Position = 0;
                 return (T)serializer.ReadObject(stream);
             }
-        }
-
-        /// <summary>A value of the given property type that differs from the type's default.</summary>
-        internal static object NewValue(Type type)
-        {
-            Type valueType = Nullable.GetUnderlyingType(type) ?? type;
-            if (valueType == typeof(string))
-            {
-                return new string('v', 1);
-            }
-            if (valueType == typeof(byte[]))
-            {
-                return new byte[] { 1 };
-            }
-            if (valueType == typeof(bool))
-            {
-                return true;
-            }
-            if (valueType == typeof(DateTime))
-            {
-                return new DateTime(2024, 2, 29, 13, 45, 30);
-            }
-            return Convert.ChangeType(1, valueType);
         }
     }
 }

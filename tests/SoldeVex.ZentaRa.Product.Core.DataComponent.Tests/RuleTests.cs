@@ -77,18 +77,18 @@ namespace SoldeVex.ZentaRa.Product.Core.DataComponent.Tests
         public void ValuesOfEveryPropertyTypeComeBackAsWritten()
         {
             List<(string Name, Type EntityType)> sets = Db.EntitySets()
-                .Where(s => ScalarProperties(s.EntityType).Where(IsKey).All(p => p.PropertyType == typeof(string) || p.PropertyType == typeof(int) || p.PropertyType == typeof(long)))
+                .Where(s => Db.ScalarProperties(s.EntityType).Where(Db.IsKey).All(p => p.PropertyType == typeof(string) || p.PropertyType == typeof(int) || p.PropertyType == typeof(long)))
                 .ToList();
-            IEnumerable<Type> propertyTypes = sets.SelectMany(s => ScalarProperties(s.EntityType)).Select(p => p.PropertyType).Distinct();
+            IEnumerable<Type> propertyTypes = sets.SelectMany(s => Db.ScalarProperties(s.EntityType)).Select(p => p.PropertyType).Distinct();
             List<string> failures = new List<string>();
             Random random = new Random();
-            foreach ((string name, Type entityType) in propertyTypes.Select(t => sets.First(s => ScalarProperties(s.EntityType).Any(p => p.PropertyType == t))).Distinct())
+            foreach ((string name, Type entityType) in propertyTypes.Select(t => sets.First(s => Db.ScalarProperties(s.EntityType).Any(p => p.PropertyType == t))).Distinct())
             {
-                PropertyInfo[] properties = ScalarProperties(entityType).ToArray();
+                PropertyInfo[] properties = Db.ScalarProperties(entityType).ToArray();
                 EntityObject written = (EntityObject)Activator.CreateInstance(entityType);
                 foreach (PropertyInfo property in properties)
                 {
-                    property.SetValue(written, !IsKey(property) ? SampleValue(property.PropertyType)
+                    property.SetValue(written, !Db.IsKey(property) ? Db.SampleValue(property.PropertyType)
                         : property.PropertyType == typeof(string) ? Db.NewKey()
                         : Convert.ChangeType(random.NextInt64(1, int.MaxValue), property.PropertyType));
                 }
@@ -102,7 +102,7 @@ namespace SoldeVex.ZentaRa.Product.Core.DataComponent.Tests
                     using (ZentaRaEntities db = Db.Open())
                     {
                         object read = Db.Set(db, name).Cast<object>()
-                            .Single(e => properties.Where(IsKey).All(p => Equals(p.GetValue(e), p.GetValue(written))));
+                            .Single(e => properties.Where(Db.IsKey).All(p => Equals(p.GetValue(e), p.GetValue(written))));
                         foreach (PropertyInfo property in properties.Where(p => !SameValue(p.GetValue(read), p.GetValue(written))))
                         {
                             failures.Add(entityType.Name + "." + property.Name + ": wrote " + Show(property.GetValue(written)) + ", read " + Show(property.GetValue(read)));
@@ -115,36 +115,6 @@ namespace SoldeVex.ZentaRa.Product.Core.DataComponent.Tests
                 }
             }
             Assert.True(failures.Count == 0, string.Join("\n", failures));
-        }
-
-        private static IEnumerable<PropertyInfo> ScalarProperties(Type entityType)
-        {
-            return entityType.GetProperties().Where(p => p.IsDefined(typeof(EdmScalarPropertyAttribute), false));
-        }
-
-        private static bool IsKey(PropertyInfo property)
-        {
-            return property.GetCustomAttribute<EdmScalarPropertyAttribute>().EntityKeyProperty;
-        }
-
-        /// <summary>A value that a lossy mapping would change: past the narrower range, with a fraction, quoted or non-ASCII.</summary>
-        private static object SampleValue(Type type)
-        {
-            Type valueType = Nullable.GetUnderlyingType(type) ?? type;
-            Dictionary<Type, object> samples = new Dictionary<Type, object>
-            {
-                [typeof(string)] = "O'Brien – ü",
-                [typeof(int)] = -2000000000,
-                [typeof(long)] = 9000000000L,
-                [typeof(short)] = (short)-30000,
-                [typeof(byte)] = (byte)200,
-                [typeof(decimal)] = 12345.6789m,
-                [typeof(double)] = 0.1,
-                [typeof(bool)] = true,
-                [typeof(DateTime)] = new DateTime(2024, 2, 29, 13, 45, 30, 123),
-                [typeof(byte[])] = new byte[] { 0, 1, 254, 255 },
-            };
-            return samples[valueType];
         }
 
         private static bool SameValue(object read, object written)
