@@ -4407,7 +4407,7 @@ CREATE TABLE IF NOT EXISTS "hr_cust_budgetsimulationtable" (
     "amount11" numeric NOT NULL,
     "amount12" numeric NOT NULL,
     "currency" text NOT NULL,
-    PRIMARY KEY ("landscape", "year")
+    PRIMARY KEY ("landscape", "year", "costcenter", "costobjecttype", "costobjectid", "costelement")
 );
 
 CREATE TABLE IF NOT EXISTS "hr_cust_category_FENTADOR" (

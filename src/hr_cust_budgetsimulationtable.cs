@@ -46,7 +46,7 @@ namespace SoldeVex.ZentaRa.Product.Core.DataComponent
             // checks that SetValidValue applies to strings marked non-nullable; passing null for
             // any string argument throws before the object is returned.
             hr_cust_budgetsimulationtable hr_cust_budgetsimulationtable = new hr_cust_budgetsimulationtable();
-            // Key properties are set first while the object is still detached, which is the only
+            // Key properties are set here while the object is still detached, which is the only
             // safe time to assign them because the entity key is fixed once the object is tracked.
             hr_cust_budgetsimulationtable.landscape = landscape;
             hr_cust_budgetsimulationtable.year = year;
@@ -196,7 +196,7 @@ namespace SoldeVex.ZentaRa.Product.Core.DataComponent
         /// <summary>
         /// There are no comments for costcenter in the schema.
         /// </summary>
-        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [DataMemberAttribute()]
         public global::System.String costcenter
         {
@@ -206,13 +206,16 @@ namespace SoldeVex.ZentaRa.Product.Core.DataComponent
             }
             set
             {
-                costcenterChanging(value);
-                ReportPropertyChanging("costcenter");
-                // Costcenter is not part of the key, so two rows with the same landscape and year
-                // collide even if cost center, cost object or cost element differ.
-                _costcenter = StructuralObject.SetValidValue(value, false);
-                ReportPropertyChanged("costcenter");
-                costcenterChanged();
+                if (_costcenter != value)
+                {
+                    costcenterChanging(value);
+                    ReportPropertyChanging("costcenter");
+                    // Costcenter is part of the key with landscape, year, cost object type, cost
+                    // object id and cost element, so rows differing in any of these are distinct.
+                    _costcenter = StructuralObject.SetValidValue(value, false);
+                    ReportPropertyChanged("costcenter");
+                    costcenterChanged();
+                }
             }
         }
         private global::System.String _costcenter;
@@ -222,7 +225,7 @@ namespace SoldeVex.ZentaRa.Product.Core.DataComponent
         /// <summary>
         /// There are no comments for costobjecttype in the schema.
         /// </summary>
-        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [DataMemberAttribute()]
         public global::System.String costobjecttype
         {
@@ -232,11 +235,14 @@ namespace SoldeVex.ZentaRa.Product.Core.DataComponent
             }
             set
             {
-                costobjecttypeChanging(value);
-                ReportPropertyChanging("costobjecttype");
-                _costobjecttype = StructuralObject.SetValidValue(value, false);
-                ReportPropertyChanged("costobjecttype");
-                costobjecttypeChanged();
+                if (_costobjecttype != value)
+                {
+                    costobjecttypeChanging(value);
+                    ReportPropertyChanging("costobjecttype");
+                    _costobjecttype = StructuralObject.SetValidValue(value, false);
+                    ReportPropertyChanged("costobjecttype");
+                    costobjecttypeChanged();
+                }
             }
         }
         private global::System.String _costobjecttype;
@@ -246,7 +252,7 @@ namespace SoldeVex.ZentaRa.Product.Core.DataComponent
         /// <summary>
         /// There are no comments for costobjectid in the schema.
         /// </summary>
-        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [DataMemberAttribute()]
         public global::System.String costobjectid
         {
@@ -256,13 +262,16 @@ namespace SoldeVex.ZentaRa.Product.Core.DataComponent
             }
             set
             {
-                costobjectidChanging(value);
-                ReportPropertyChanging("costobjectid");
-                // Costobjectid is kept as text like the other identifiers, so leading zeros are
-                // preserved and "007" and "7" are different values.
-                _costobjectid = StructuralObject.SetValidValue(value, false);
-                ReportPropertyChanged("costobjectid");
-                costobjectidChanged();
+                if (_costobjectid != value)
+                {
+                    costobjectidChanging(value);
+                    ReportPropertyChanging("costobjectid");
+                    // Costobjectid is kept as text like the other identifiers, so leading zeros are
+                    // preserved and "007" and "7" are different values.
+                    _costobjectid = StructuralObject.SetValidValue(value, false);
+                    ReportPropertyChanged("costobjectid");
+                    costobjectidChanged();
+                }
             }
         }
         private global::System.String _costobjectid;
@@ -272,7 +281,7 @@ namespace SoldeVex.ZentaRa.Product.Core.DataComponent
         /// <summary>
         /// There are no comments for costelement in the schema.
         /// </summary>
-        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [DataMemberAttribute()]
         public global::System.String costelement
         {
@@ -282,13 +291,16 @@ namespace SoldeVex.ZentaRa.Product.Core.DataComponent
             }
             set
             {
-                costelementChanging(value);
-                ReportPropertyChanging("costelement");
-                // Cost element is the last identifying column; like the others it rejects null and
-                // always reports a change.
-                _costelement = StructuralObject.SetValidValue(value, false);
-                ReportPropertyChanged("costelement");
-                costelementChanged();
+                if (_costelement != value)
+                {
+                    costelementChanging(value);
+                    ReportPropertyChanging("costelement");
+                    // Cost element is the last identifying column; like the other key columns it
+                    // rejects null and reports only a real change.
+                    _costelement = StructuralObject.SetValidValue(value, false);
+                    ReportPropertyChanged("costelement");
+                    costelementChanged();
+                }
             }
         }
         private global::System.String _costelement;

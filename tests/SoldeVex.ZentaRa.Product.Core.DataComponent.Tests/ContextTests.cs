@@ -82,13 +82,18 @@ namespace SoldeVex.ZentaRa.Product.Core.DataComponent.Tests
                 base_cust_ref_pay_area row = base_cust_ref_pay_area.Createbase_cust_ref_pay_area(landscape, "PA1");
                 row.description = "added";
                 db.AddTobase_cust_ref_pay_area(row);
-                Assert.Equal(1, db.SaveChanges());
+                // Two budget rows that differ only in costcenter are distinct rows.
+                db.AddTohr_cust_budgetsimulationtable(hr_cust_budgetsimulationtable.Createhr_cust_budgetsimulationtable(landscape, "2024", "S1", "open", "CC1", "T", "O1", "E1", 1m, 2m, 3m, 4m, 5m, 6m, 7m, 8m, 9m, 10m, 11m, 12m, "EUR"));
+                db.AddTohr_cust_budgetsimulationtable(hr_cust_budgetsimulationtable.Createhr_cust_budgetsimulationtable(landscape, "2024", "S1", "open", "CC2", "T", "O1", "E1", 1m, 2m, 3m, 4m, 5m, 6m, 7m, 8m, 9m, 10m, 11m, 12m, "EUR"));
+                Assert.Equal(3, db.SaveChanges());
             }
             using (ZentaRaEntities db = Db.Open())
             {
                 base_cust_ref_pay_area row = db.base_cust_ref_pay_area.Where(a => a.landscape == landscape).Single();
                 Assert.Equal("PA1", row.pay_area);
                 Assert.Equal("added", row.description);
+                Assert.Equal(new[] { "CC1", "CC2" },
+                    db.hr_cust_budgetsimulationtable.Where(b => b.landscape == landscape).ToList().Select(b => b.costcenter).OrderBy(c => c));
             }
         }
 
